@@ -34,6 +34,7 @@ namespace CalculatorC
         public void AddPrintsTheSum()
         {
             Assert.Contains("The Answer Is 5", Run("Add", "2", "3", ""));
+            Assert.Contains("You Have Entered A Wrong Value", Run("Add", "3.5", "2", ""));
         }
 
         [Fact]
@@ -46,12 +47,14 @@ namespace CalculatorC
         public void MultiplyPrintsTheProduct()
         {
             Assert.Contains("The Answer Is 42", Run("*", "6", "7", ""));
+            Assert.Contains("The Answer Is 80779853376", Run("*", "123456", "654321", ""));
         }
 
         [Fact]
         public void DivideTruncatesTowardZero()
         {
             Assert.Contains("The Answer Is 3", Run("/", "7", "2", ""));
+            Assert.Contains("You Have Entered A Wrong Value", Run("/", "7", "0", ""));
         }
 
         [Fact]
