@@ -115,12 +115,12 @@ namespace CalculatorC
                 {
                     Console.WriteLine("What Is the Number You Would Like To Square Root?");//Ask The User For The Number To Square Root
                     //Assign Variables
-                    string IntionStr = Console.ReadLine();//Read The Input Of The User
-                    double StrToDoubleSquareRoot = Convert.ToDouble(IntionStr);//Convert Str To Double
+                    string StrToSquareRoot = Console.ReadLine();//Read The Input Of The User
+                    double StrToDoubleSquareRoot = Convert.ToDouble(StrToSquareRoot);//Convert Str To Double
                     // Math.Sqrt returns NaN for a negative input rather than throwing, so for example
                     // -4 prints NaN. An input of 2.25 prints 1.5.
-                    double Squaresememey = Math.Sqrt(StrToDoubleSquareRoot);//Square Root StrToDoubleSquareRoot
-                    Console.WriteLine("The Answer Is {0}", Squaresememey);//Write The Squaresememey Variable As The Answer
+                    double SquareRooted = Math.Sqrt(StrToDoubleSquareRoot);//Square Root StrToDoubleSquareRoot
+                    Console.WriteLine("The Answer Is {0}", SquareRooted);//Write The SquareRooted Variable As The Answer
                     Console.WriteLine("Press Enter To Terminate The Application");//Make It Clear To The User
                     Console.ReadLine();//Read The Input Of The User
                 }
